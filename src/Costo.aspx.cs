@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Configuration;
 using System.Web;
 using System.Web.Security;

@@ -12,7 +12,7 @@ namespace SyleRo
 		/// <summary>
 		/// One service proxy per page instance; all company reads and saves go through it.
 		/// </summary>
-		readonly WS_Template ws = new WS_Template();
+		readonly WS_Template.WS_Template ws = new WS_Template.WS_Template();
 
 		protected void Page_Load(object sender, EventArgs e)
 		{

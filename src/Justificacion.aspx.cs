@@ -1,4 +1,3 @@
-using SyleRo.clases;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,7 +14,7 @@ namespace SyleRo
         /// One proxy instance per page request, and every web-service call on this page goes
         /// through it.
         /// </summary>
-        WS_Template ws = new WS_Template();
+        WS_Template.WS_Template ws = new WS_Template.WS_Template();
         protected void Page_Load(object sender, EventArgs e)
         {
             Title = System.Configuration.ConfigurationManager.AppSettings["nombre_instu"].ToString();

@@ -1,4 +1,3 @@
-using SyleRo.clases;
 using System;
 using System.Data;
 using System.Linq;
@@ -14,7 +13,7 @@ namespace SyleRo
         /// <summary>
         /// One proxy instance per page request, used by every service call on this page.
         /// </summary>
-        WS_Template ws = new WS_Template();
+        WS_Template.WS_Template ws = new WS_Template.WS_Template();
         protected void Page_Load(object sender, EventArgs e)
         {
             Title = System.Configuration.ConfigurationManager.AppSettings["nombre_instu"].ToString();

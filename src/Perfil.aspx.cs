@@ -14,7 +14,7 @@ namespace SyleRo
 		/// One service proxy per page instance, so per request; every read and save on this page
 		/// goes through it.
 		/// </summary>
-		readonly WS_Template ws = new WS_Template();
+		readonly WS_Template.WS_Template ws = new WS_Template.WS_Template();
 
 		protected void Page_Load(object sender, EventArgs e)
 		{
