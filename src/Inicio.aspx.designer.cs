@@ -3,6 +3,6 @@ namespace SyleRo
     public partial class Inicio
     {
         protected global::System.Web.UI.HtmlControls.HtmlImage imgPrincipal;
-        protected global::System.Web.UI.HtmlControls.HtmlIframe ifrmPrincipal;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl ifrmPrincipal;
     }
 }
