@@ -145,10 +145,9 @@ namespace SyleRo
 					}
 					catch (Exception) {}
 
-					// The company list is keyed by CODIGO_EMP, but here it is given the branch
-					// code; if no item has that value the exception is swallowed and the list
-					// keeps its current selection.
-					try{ddl_empresa.SelectedValue = lds.Tables[0].Rows[i]["CODIGO_SBE"].ToString();}catch (Exception){}
+					// The company list is keyed by CODIGO_EMP; if no item has that value the
+					// exception is swallowed and the list keeps its current selection.
+					try{ddl_empresa.SelectedValue = lds.Tables[0].Rows[i]["CODIGO_EMP"].ToString();}catch (Exception){}
 
                     mp_codigo.Hide();
                     panGrid.Visible = false;

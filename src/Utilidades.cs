@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -54,6 +55,23 @@ namespace SyleRo
         public static String damePropiedadConfig(String propiedad)
         {
             return ConfigurationManager.AppSettings[propiedad];
+        }
+
+        /// <summary>
+        /// Las filas de una consulta como DataView. El System.Data.DataSetExtensions de Mono lanza
+        /// PlatformNotSupportedException en su AsDataView; las páginas, en el namespace SyleRo, usan
+        /// esta.
+        /// </summary>
+        public static DataView AsDataView<T>(this EnumerableRowCollection<T> filas) where T : DataRow
+        {
+            DataTable tabla = null;
+            foreach (T fila in filas)
+            {
+                if (tabla == null)
+                    tabla = fila.Table.Clone();
+                tabla.ImportRow(fila);
+            }
+            return (tabla ?? new DataTable()).DefaultView;
         }
     }
 }
