@@ -75,11 +75,11 @@ namespace SyleRo.Tests
             }
         }
 
-        /// <summary>El valor de un campo del formulario.</summary>
+        /// <summary>El valor que muestra un campo del formulario, aunque esté deshabilitado; null si es una casilla sin marcar.</summary>
         public string Valor(string id)
         {
             string valor;
-            return Campos(new string[0]).TryGetValue(Nombre(id), out valor) ? valor : null;
+            return Campos(new string[0], true).TryGetValue(Nombre(id), out valor) ? valor : null;
         }
 
         /// <summary>Las opciones de una lista: valor y texto.</summary>
@@ -91,11 +91,15 @@ namespace SyleRo.Tests
                 .ToList();
         }
 
-        /// <summary>Las filas de datos de una tabla (grilla o reporte), cada una con el texto de sus celdas.</summary>
+        /// <summary>
+        /// Las filas de datos de una tabla (grilla o reporte), cada una con el texto de sus celdas;
+        /// sin la fila de "no hay datos", que es una sola celda que abarca todas las columnas.
+        /// </summary>
         public List<string[]> Filas(string id)
         {
             Match tabla = Regex.Match(Html, "<table[^>]*(?:id=\"(?:[^\"]*_)?" + id + "\"|data-fuente=\"" + id + "\")[^>]*>(.*?)</table>", RegexOptions.Singleline);
             return Regex.Matches(tabla.Groups[1].Value, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline)
+                .Where(f => !f.Value.Contains("colspan"))
                 .Select(f => Regex.Matches(f.Groups[1].Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline)
                     .Select(c => WebUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]+>", " ")).Trim()).ToArray())
                 .Where(celdas => celdas.Length > 0)
@@ -135,15 +139,15 @@ namespace SyleRo.Tests
         /// deja fuera los controles deshabilitados, los de un fieldset deshabilitado, los botones
         /// y las casillas sin marcar; una lista múltiple envía sus opciones elegidas, unidas aquí por '\n'.
         /// </summary>
-        private Dictionary<string, string> Campos(string[] valores)
+        private Dictionary<string, string> Campos(string[] valores, bool deshabilitados = false)
         {
-            string html = Regex.Replace(Html, "<fieldset[^>]*disabled.*?</fieldset>", "", RegexOptions.Singleline);
+            string html = deshabilitados ? Html : Regex.Replace(Html, "<fieldset[^>]*disabled.*?</fieldset>", "", RegexOptions.Singleline);
             Dictionary<string, string> campos = new Dictionary<string, string>();
             foreach (Match m in Regex.Matches(html, "<input[^>]*>"))
             {
                 string tipo = Atributo(m.Value, "type") ?? "text";
                 string nombre = Atributo(m.Value, "name");
-                if (nombre == null || m.Value.Contains("disabled") || tipo == "submit" || tipo == "image" || tipo == "button" || tipo == "file")
+                if (nombre == null || (m.Value.Contains("disabled") && !deshabilitados) || tipo == "submit" || tipo == "image" || tipo == "button" || tipo == "file")
                     continue;
                 if ((tipo == "checkbox" || tipo == "radio") && !m.Value.Contains("checked"))
                     continue;
@@ -151,7 +155,7 @@ namespace SyleRo.Tests
             }
             foreach (Match m in Regex.Matches(html, "<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
             {
-                if (m.Groups[1].Value.Contains("disabled"))
+                if (m.Groups[1].Value.Contains("disabled") && !deshabilitados)
                     continue;
                 List<string> elegidas = Regex.Matches(m.Groups[2].Value, "<option[^>]*>").Where(o => o.Value.Contains("selected")).Select(o => Atributo(o.Value, "value")).ToList();
                 bool multiple = m.Groups[1].Value.Contains("multiple") || m.Groups[1].Value.Contains("size=");

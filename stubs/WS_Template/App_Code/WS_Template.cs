@@ -618,10 +618,10 @@ public class WS_Template : WebService
     [WebMethod]
     public DataSet devuelveTotalesCostos(int ai_codigoSubEmpresa, string as_usuario, bool ab_justificados)
     {
-        return consulta("SELECT " + ls_tipoPagina + " AS TIPO_PAGINA, COUNT(*) AS CANTIDAD_DOCUMENTOS, SUM(R.PAGINAS_RIM) AS PAGINAS," +
+        return consulta("SELECT C.CODIGO_COS, " + ls_tipoPagina + " AS TIPO_PAGINA, COUNT(*) AS CANTIDAD_DOCUMENTOS, SUM(R.PAGINAS_RIM) AS PAGINAS," +
             " ROUND(SUM(" + ls_costoRegistro + "), 2) AS COSTO_DOCUMENTO" + ls_registrosConCosto +
             " WHERE R.CODIGO_SBE = @sbe AND R.CODIGO_CIM IS NULL AND" + ls_filtroUsuario + "AND R.JUSTIFICADO_RIM = @justificados" +
-            " GROUP BY " + ls_tipoPagina + " ORDER BY 1", "@sbe", ai_codigoSubEmpresa, "@usuario", as_usuario ?? "", "@justificados", ab_justificados);
+            " GROUP BY C.CODIGO_COS, " + ls_tipoPagina + " ORDER BY 2", "@sbe", ai_codigoSubEmpresa, "@usuario", as_usuario ?? "", "@justificados", ab_justificados);
     }
 
     /// <summary>Justifica un registro; ab_cobrar dice si se cobra al usuario o queda subsidiado.</summary>
