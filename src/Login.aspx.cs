@@ -144,14 +144,16 @@ namespace SyleRo
                         Session["SES_BELDAZA_DATOSUSUARIO"] = datosUsuario;
                         informativo.Visible = true;
 
+                        // Redirect sin terminar la respuesta: en Mono, abortar el hilo dentro de
+                        // estos catch deja un aborto pendiente que rompe una solicitud posterior.
                         if (!Convert.ToBoolean(dac.Tables[0].Rows[0]["CAMBIOCLAVE_USR"].ToString().Trim()))
                         {
-                            Response.Redirect("Inicio.aspx");
+                            Response.Redirect("Inicio.aspx", false);
                         }
                         else
                         {
                             Session.Add("CambioClave.aspx", 1);
-                            Response.Redirect("CambioClave.aspx");
+                            Response.Redirect("CambioClave.aspx", false);
                         }
                     }
                     else
@@ -163,7 +165,7 @@ namespace SyleRo
                             Convert.ToInt32(dac.Tables[0].Rows[0]["CODIGO_SBE"].ToString().Trim()));
                             Session["SES_BELDAZA_DATOSUSUARIO"] = datosUsuario;
                             Session.Add("CambioClave.aspx", 1);
-                            Response.Redirect("CambioClave.aspx");
+                            Response.Redirect("CambioClave.aspx", false);
                             informativo.Visible = true;
                             lblRespuesta.Text = dac.Tables[0].Rows[0]["Mensaje"].ToString();
                         }
