@@ -1062,6 +1062,24 @@ namespace SyleRo.WS_Template {
                         ab_cobrar});
         }
         
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/fn_cambio_clave", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool fn_cambio_clave(int ai_codigoUsuario, string as_clave) {
+            object[] results = this.Invoke("fn_cambio_clave", new object[] {
+                        ai_codigoUsuario,
+                        as_clave});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/fn_reseteaClavePorUsuario", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string fn_reseteaClavePorUsuario(string as_codigoEmpresarial, string as_loguin) {
+            object[] results = this.Invoke("fn_reseteaClavePorUsuario", new object[] {
+                        as_codigoEmpresarial,
+                        as_loguin});
+            return ((string)(results[0]));
+        }
+        
         private bool IsLocalFileSystemWebService(string url) {
             if (((url == null) 
                         || (url == string.Empty))) {
@@ -1101,6 +1119,8 @@ namespace SyleRo.WS_Template {
         private bool gb_controlTotalField;
         
         private bool gb_modificarUsuarioField;
+        
+        private string gs_loguinField;
         
         /// <remarks/>
         public int gi_codigoUsuario {
@@ -1189,6 +1209,16 @@ namespace SyleRo.WS_Template {
             }
             set {
                 this.gb_modificarUsuarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string gs_loguin {
+            get {
+                return this.gs_loguinField;
+            }
+            set {
+                this.gs_loguinField = value;
             }
         }
     }

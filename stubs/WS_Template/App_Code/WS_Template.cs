@@ -10,6 +10,8 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
+using System.Security.Cryptography;
+using System.Text;
 using System.Web;
 using System.Web.Services;
 using Mono.Data.Sqlite;
@@ -183,7 +185,7 @@ public class WS_Template : WebService
     public DatosUsuario fn_datosUsuario(int ai_codigoUsuario, int ai_codigoSubEmpresa)
     {
         DataRow dr = consulta("SELECT U.CODIGO_USR, U.CODIGO_EMP, S.CODIGO_SBE, U.NOMBRE_USR || ' ' || IFNULL(U.APELLIDO_USR, '') AS NOMBRE," +
-            " U.CARGO_USR, E.CODIGO_EMPRESA_EMP, U.HOMOLOGA_USR, U.CONTROLTOTAL_USR, S.MODIFICAUSUARIO_SES" +
+            " U.CARGO_USR, E.CODIGO_EMPRESA_EMP, U.HOMOLOGA_USR, U.CONTROLTOTAL_USR, S.MODIFICAUSUARIO_SES, U.LOGUIN_USR" +
             " FROM USUARIO U JOIN EMPRESA E ON E.CODIGO_EMP = U.CODIGO_EMP JOIN SUBEMPRESA S ON S.CODIGO_SBE = @sbe" +
             " WHERE U.CODIGO_USR = @usuario", "@sbe", ai_codigoSubEmpresa, "@usuario", ai_codigoUsuario).Tables[0].Rows[0];
         DatosUsuario datos = new DatosUsuario();
@@ -196,7 +198,42 @@ public class WS_Template : WebService
         datos.gs_homologaUsuario = dr["HOMOLOGA_USR"].ToString();
         datos.gb_controlTotal = Convert.ToInt32(dr["CONTROLTOTAL_USR"]) == 1;
         datos.gb_modificarUsuario = Convert.ToInt32(dr["MODIFICAUSUARIO_SES"]) == 1;
+        datos.gs_loguin = dr["LOGUIN_USR"].ToString();
         return datos;
+    }
+
+    [WebMethod]
+    public bool fn_cambio_clave(int ai_codigoUsuario, string as_clave)
+    {
+        return ejecuta("UPDATE USUARIO SET CLAVE_USR = @clave, CAMBIOCLAVE_USR = 0 WHERE CODIGO_USR = @usuario",
+            "@clave", as_clave, "@usuario", ai_codigoUsuario) > 0;
+    }
+
+    /// <summary>
+    /// Pone una clave temporal al usuario, que deberá cambiarla al ingresar, y se la envía a su correo.
+    /// </summary>
+    [WebMethod]
+    public string fn_reseteaClavePorUsuario(string as_codigoEmpresarial, string as_loguin)
+    {
+        DataTable dt = consulta("SELECT U.CODIGO_USR, U.EMAIL_USR FROM USUARIO U JOIN EMPRESA E ON E.CODIGO_EMP = U.CODIGO_EMP" +
+            " WHERE U.LOGUIN_USR = @loguin AND E.CODIGO_EMPRESA_EMP = @codigo AND U.ESTADO_USR = 1",
+            "@loguin", as_loguin, "@codigo", as_codigoEmpresarial).Tables[0];
+        if (dt.Rows.Count == 0)
+            return "Error: No se encontró el usuario en la empresa ingresada.";
+        if (dt.Rows[0]["EMAIL_USR"].ToString().Trim().Length == 0)
+            return "Error: El usuario no tiene un correo registrado.";
+
+        // La clave se guarda como la compara el ingreso: SHA-256 en Base64 de la clave más el usuario.
+        string ls_clave = Guid.NewGuid().ToString("N").Substring(0, 8);
+        string ls_resumen;
+        using (SHA256 sha = SHA256.Create())
+            ls_resumen = Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(ls_clave + as_loguin)));
+        ejecuta("UPDATE USUARIO SET CLAVE_USR = @clave, CAMBIOCLAVE_USR = 1 WHERE CODIGO_USR = @usuario",
+            "@clave", ls_resumen, "@usuario", dt.Rows[0]["CODIGO_USR"]);
+
+        string ls_texto = escalar("SELECT TEXTO_TCO FROM TEXTO_CORREO WHERE NOMBRE_TCO = 'RESETEO_CLAVE'").ToString();
+        string ls_respuesta = SendEmail(string.Format(ls_texto, ls_clave), dt.Rows[0]["EMAIL_USR"].ToString());
+        return ls_respuesta.StartsWith("Error") ? ls_respuesta : "Se envió una clave temporal al correo del usuario.";
     }
 
     [WebMethod]
@@ -702,6 +739,7 @@ public class DatosUsuario
     public string gs_homologaUsuario;
     public bool gb_controlTotal;
     public bool gb_modificarUsuario;
+    public string gs_loguin;
 }
 
 public class SubEmpresaFormatoImpresion
