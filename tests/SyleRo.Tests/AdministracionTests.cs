@@ -46,8 +46,10 @@ namespace SyleRo.Tests
         [Fact]
         public void UnaSubEmpresaSeCreaConLogoSeEditaYGuardaSuConfiguracion()
         {
-            navegador.Abrir("SubEmpresa.aspx").Pulsar("btnNuevo");
-            navegador.Subir("btnGuardar", "fuArchivo", "logo.gif", new byte[] { 1 }, "txt_nombre", "Norte", "txt_direccion", "Calle 1");
+            // Otra empresa con el código que tendrá la sub-empresa, que sigue en la suya al editarla.
+            navegador.Abrir("Empresa.aspx").Pulsar("btnNuevo").Pulsar("btnGuardar", "txt_nombre", "Acme", "txt_codigoAcceso", "ACME");
+            navegador.Abrir("SubEmpresa.aspx").Disparar("lst_busEmpresa", "", "lst_busEmpresa", "1").Pulsar("btnNuevo");
+            navegador.Subir("btnGuardar", "fuArchivo", "logo.gif", new byte[] { 1 }, "ddl_empresa", "1", "txt_nombre", "Norte", "txt_direccion", "Calle 1");
             Assert.Equal("El formato del archivo debe ser jpg o png.", navegador.Mensaje);
 
             navegador.Subir("btnGuardar", "fuArchivo", "logo.png", new byte[] { 1, 2, 3 });
@@ -60,6 +62,7 @@ namespace SyleRo.Tests
 
             navegador.Disparar("gvDatos", "Select$" + fila);
             Assert.Equal("CALLE 1", navegador.Valor("txt_direccion"));
+            Assert.Equal(new[] { "2", "1" }, new[] { norte[0], navegador.Valor("ddl_empresa") });
             navegador.Pulsar("btnGuardar", "txt_direccion", "Calle 2");
             Assert.Equal("CALLE 2", navegador.Filas("gvDatos")[fila][3]);
 

@@ -43,9 +43,9 @@ namespace SyleRo.Tests
         /// <summary>Vuelve a los datos iniciales: el servicio crea de nuevo la base que falta.</summary>
         public void Reiniciar()
         {
-            string ls_base = Path.Combine(Raiz, "stubs", "WS_Template", "App_Data", "SyleRo.db");
-            if (File.Exists(ls_base))
-                File.Delete(ls_base);
+            string archivo = Path.Combine(Raiz, "stubs", "WS_Template", "App_Data", "SyleRo.db");
+            if (File.Exists(archivo))
+                File.Delete(archivo);
         }
 
         public void Dispose()
