@@ -30,7 +30,8 @@ public class WS_Template : WebService
         lock (candado)
         {
             bool lb_nueva = !File.Exists(ls_ruta);
-            Directory.CreateDirectory(Path.GetDirectoryName(ls_ruta));
+            if (lb_nueva)
+                Directory.CreateDirectory(Path.GetDirectoryName(ls_ruta));
             SqliteConnection cn = new SqliteConnection("Data Source=" + ls_ruta);
             cn.Open();
             if (lb_nueva)
