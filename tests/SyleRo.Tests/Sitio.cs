@@ -25,8 +25,6 @@ namespace SyleRo.Tests
             Reiniciar();
             ProcessStartInfo inicio = new ProcessStartInfo("bash", "iniciar.sh") { WorkingDirectory = Raiz, RedirectStandardOutput = true, RedirectStandardError = true };
             proceso = Process.Start(inicio);
-            proceso.OutputDataReceived += (s, e) => { };
-            proceso.ErrorDataReceived += (s, e) => { };
             proceso.BeginOutputReadLine();
             proceso.BeginErrorReadLine();
 
