@@ -175,10 +175,11 @@ namespace SyleRo
                 DataSet ds_principal = ws.devuelveReporteConsumos(codigoSub, codigoCiclo, txt_usuario.Text.Trim(), !cbx_subsidiados.Checked, ((cbx_limiteHojas.Checked) ? 30 : 0));
                 DataSet ds_detalles = ws.devuelveDetallesCierre(codigoCiclo, codigoSub, txt_usuario.Text.Trim());
                 ReportDataSource rdc = new ReportDataSource("dt_consumos", ds_principal.Tables[0]);
-                // Clearing first keeps only one source named dt_consumos bound.
+                // Clearing first keeps only one source named dt_consumos and one named dt_costos bound.
                 ReportViewer1.LocalReport.DataSources.Clear();
                 ReportViewer1.LocalReport.DataSources.Add(rdc);
                 ReportDataSource rdc2 = new ReportDataSource("dt_costos", ds_detalles.Tables[0]);
+                ReportViewer1.LocalReport.DataSources.Add(rdc2);
             }
             catch (Exception ex)
             {

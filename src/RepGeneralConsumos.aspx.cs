@@ -172,10 +172,11 @@ namespace SyleRo
                 DataSet ds_principal = ws.devuelveReporteGeneralConsumos(codigoSub, codigoCiclo, "%%", !cbx_subsidiados.Checked);
                 DataSet ds_detalles = ws.devuelveDetallesCierre(codigoCiclo, codigoSub, "%%");
                 ReportDataSource rdc = new ReportDataSource("dt_general", ds_principal.Tables[0]);
-                // Clearing first keeps only one source named dt_general bound.
+                // Clearing first keeps only one source named dt_general and one named dt_costos bound.
                 ReportViewer1.LocalReport.DataSources.Clear();
                 ReportViewer1.LocalReport.DataSources.Add(rdc);
                 ReportDataSource rdc2 = new ReportDataSource("dt_costos", ds_detalles.Tables[0]);
+                ReportViewer1.LocalReport.DataSources.Add(rdc2);
             }
             catch (Exception ex)
             { 

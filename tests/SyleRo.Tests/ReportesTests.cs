@@ -24,6 +24,7 @@ namespace SyleRo.Tests
 
             navegador.Pulsar("butBusca", "txt_usuario", "PER");
             Assert.Equal(new[] { "factura.pdf", "catalogo.pdf", "contrato.docx" }, navegador.Filas("dt_consumos").Select(f => f[1]));
+            Assert.Equal(new[] { "A4 BN", "A4 COLOR" }, navegador.Filas("dt_costos").Select(f => f[1]));
 
             navegador.Disparar("cbx_limiteHojas", "", "txt_usuario", "", "cbx_limiteHojas", "on");
             Assert.Equal(new[] { "manual.pdf", "contrato.docx" }, navegador.Filas("dt_consumos").Select(f => f[1]));
@@ -40,6 +41,7 @@ namespace SyleRo.Tests
             navegador.Abrir("RepGeneralConsumos.aspx");
 
             Assert.Equal(new[] { new[] { "ADMIN", "3", "54", "3.5" }, new[] { "JPEREZ", "3", "49", "4.85" } }, navegador.Filas("dt_general"));
+            Assert.Equal(new[] { "2.5", "1", "1.85", "3" }, navegador.Filas("dt_costos").Select(f => f[5]));
         }
 
         [Fact]
