@@ -270,6 +270,7 @@ namespace SyleRo
         {
             cargarDatos(true);
             cargaParametrosArchivo();
+            cargaUltimoRegistroCarga();
         }
 
         protected void dd_subEmpresaUsuario_SelectedIndexChanged(object sender, EventArgs e)

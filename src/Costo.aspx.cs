@@ -538,6 +538,7 @@ namespace SyleRo
         protected void ddl_subEmpresa_SelectedIndexChanged(object sender, EventArgs e)
         {
             cargarDatos(true);
+            fn_cargaPaginas();
         }
 
 

@@ -95,6 +95,21 @@ namespace SyleRo.Tests
         }
 
         [Fact]
+        public void AlCambiarDeSubEmpresaCostoYCargaMuestranLosDeLaNueva()
+        {
+            // Se importa para MATRIZ antes de crear BODEGA SUR, que luego queda primera en las listas.
+            Importar(navegador);
+            navegador.Abrir("SubEmpresa.aspx").Pulsar("btnNuevo").Pulsar("btnGuardar", "ddl_empresa", "1", "txt_nombre", "Bodega Sur", "txt_direccion", "Calle 1");
+
+            navegador.Abrir("Costo.aspx").Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "1");
+            Assert.Equal("3", navegador.Opciones("lb_paginasDisponibles").Single().Key);
+            Assert.Equal(new[] { "1", "2" }, navegador.Opciones("lb_paginaAsignado").Select(o => o.Key));
+
+            navegador.Abrir("CargaArchivo.aspx").Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "1");
+            Assert.Matches(@"Última carga: \d{4}-\d\d-\d\d", navegador.Texto);
+        }
+
+        [Fact]
         public void ElArchivoSeImportaYSusRegistrosLleganALaJustificacion()
         {
             string ruta = Importar(navegador);
