@@ -51,6 +51,12 @@ namespace SyleRo.Tests
             navegador.Pulsar("btnGuardar", "txt_homologa", "BYN", "txt_costo", "0.07");
             Assert.Equal("Modificado con éxito.", navegador.Mensaje);
             Assert.Equal(new[] { "1", "1", "A4 BN", "Hoja A4 blanco y negro", "BYN", "0.07" }, navegador.Filas("gvTiposPaginas")[0].Take(6));
+
+            // BODEGA SUR queda primera en la lista; al pasar a MATRIZ se ven las listas de MATRIZ.
+            navegador.Abrir("SubEmpresa.aspx").Pulsar("btnNuevo").Pulsar("btnGuardar", "ddl_empresa", "1", "txt_nombre", "Bodega Sur", "txt_direccion", "Calle 1");
+            navegador.Abrir("Costo.aspx").Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "1");
+            Assert.Equal("3", navegador.Opciones("lb_paginasDisponibles").Single().Key);
+            Assert.Equal(new[] { "1", "2" }, navegador.Opciones("lb_paginaAsignado").Select(o => o.Key));
         }
 
         [Fact]
@@ -95,21 +101,6 @@ namespace SyleRo.Tests
         }
 
         [Fact]
-        public void AlCambiarDeSubEmpresaCostoYCargaMuestranLosDeLaNueva()
-        {
-            // Se importa para MATRIZ antes de crear BODEGA SUR, que luego queda primera en las listas.
-            Importar(navegador);
-            navegador.Abrir("SubEmpresa.aspx").Pulsar("btnNuevo").Pulsar("btnGuardar", "ddl_empresa", "1", "txt_nombre", "Bodega Sur", "txt_direccion", "Calle 1");
-
-            navegador.Abrir("Costo.aspx").Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "1");
-            Assert.Equal("3", navegador.Opciones("lb_paginasDisponibles").Single().Key);
-            Assert.Equal(new[] { "1", "2" }, navegador.Opciones("lb_paginaAsignado").Select(o => o.Key));
-
-            navegador.Abrir("CargaArchivo.aspx").Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "1");
-            Assert.Matches(@"Última carga: \d{4}-\d\d-\d\d", navegador.Texto);
-        }
-
-        [Fact]
         public void ElArchivoSeImportaYSusRegistrosLleganALaJustificacion()
         {
             string ruta = Importar(navegador);
@@ -123,6 +114,12 @@ namespace SyleRo.Tests
             Assert.Equal(new[] { "ADMIN", "informe.docx", "2026-12-01 09:15", "HP-01", "A4 BN", "10", "0.05", "0.5" },
                 navegador.Filas("gvJustificaciones")[0].Skip(2).Take(8));
             Assert.Contains("Documentos 3 Costo total 3.50", navegador.Texto);
+
+            navegador.Abrir("SubEmpresa.aspx").Pulsar("btnNuevo").Pulsar("btnGuardar", "ddl_empresa", "1", "txt_nombre", "Bodega Sur", "txt_direccion", "Calle 1");
+            navegador.Abrir("CargaArchivo.aspx").Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "1");
+            Assert.Matches(@"Última carga: \d{4}-\d\d-\d\d", navegador.Texto);
+            navegador.Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "2");
+            Assert.Contains("Última carga: No se han cargado archivos.", navegador.Texto);
         }
 
         [Fact]

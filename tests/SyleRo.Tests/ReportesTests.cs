@@ -21,10 +21,10 @@ namespace SyleRo.Tests
             navegador.Abrir("RepConsumos.aspx");
             Assert.Equal(6, navegador.Filas("dt_consumos").Count);
             Assert.Equal(new[] { "ADMIN", "informe.docx", "2026-12-01 09:15", "HP-01", "A4 BN", "10", "0.5" }, navegador.Filas("dt_consumos")[0]);
+            Assert.Equal(new[] { "2.5", "1", "1.85", "3" }, navegador.Filas("dt_costos").Select(f => f[5]));
 
             navegador.Pulsar("butBusca", "txt_usuario", "PER");
             Assert.Equal(new[] { "factura.pdf", "catalogo.pdf", "contrato.docx" }, navegador.Filas("dt_consumos").Select(f => f[1]));
-            Assert.Equal(new[] { "A4 BN", "A4 COLOR" }, navegador.Filas("dt_costos").Select(f => f[1]));
 
             navegador.Disparar("cbx_limiteHojas", "", "txt_usuario", "", "cbx_limiteHojas", "on");
             Assert.Equal(new[] { "manual.pdf", "contrato.docx" }, navegador.Filas("dt_consumos").Select(f => f[1]));
