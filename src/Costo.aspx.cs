@@ -519,8 +519,8 @@ namespace SyleRo
                 ddl_subEmpresa.DataTextField = "NOMBRE_SBE";
                 ddl_subEmpresa.DataValueField = "CODIGO_SBE";
                 ddl_subEmpresa.DataBind();
-                // Refreshes the grid for the first sub-company of the newly bound list, for the
-                // same reason.
+                // Refreshes the grid and the page lists for the first sub-company of the newly
+                // bound list, for the same reason.
                 ddl_subEmpresa_SelectedIndexChanged(new Object(),new EventArgs());
             }
             catch (Exception error)
