@@ -442,7 +442,8 @@ namespace SyleRo
                 using (var stream = File.OpenRead(path))
                 {
                     excelPackage.Load(stream);
-                    var worksheet = excelPackage.Workbook.Worksheets.First();
+                    // The configured sheet, or the first one when the workbook has none of that name.
+                    var worksheet = excelPackage.Workbook.Worksheets[nombreHoja] ?? excelPackage.Workbook.Worksheets.First();
                     return worksheet;
                 }
             }
@@ -579,7 +580,7 @@ namespace SyleRo
 
                 for (int i = 0; i < contador; i++)
                 {
-                    for (int x = 0; x < contador; x++)
+                    for (int x = 0; x < headersList.Length; x++)
                     {
                         if (ds_campos.Tables[0].Rows[i]["HOMOLOGACION_SPI"].ToString().Equals(headersList[x]))
                         {
@@ -615,7 +616,7 @@ namespace SyleRo
                         var valores = linea.Split(';');
                         for (int i = 0; i < contador; i++)
                         {
-                            li_valores += "'" + valores[i].Replace("'", "") + "'" + (i == contador - 1 ? "" : ",");
+                            li_valores += "'" + valores[Array.IndexOf(headersList, ds_campos.Tables[0].Rows[i]["HOMOLOGACION_SPI"].ToString())].Replace("'", "") + "'" + (i == contador - 1 ? "" : ",");
                         }
 
                         ws.insertaRegistroImpresion(li_headers, li_valores);

@@ -103,7 +103,8 @@ namespace SyleRo.Tests
         [Fact]
         public void ElArchivoSeImportaYSusRegistrosLleganALaJustificacion()
         {
-            string ruta = Importar(navegador);
+            // La hoja configurada (Hoja1) es la segunda del libro.
+            string ruta = Importar(navegador, "consumos_dos_hojas.xlsx");
 
             Assert.Equal("Documento procesado con éxito.", navegador.Mensaje);
             Assert.False(File.Exists(ruta));
