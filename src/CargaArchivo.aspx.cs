@@ -37,9 +37,9 @@ namespace SyleRo
                     if (cafacm)
                     {
                         cargarEmpresas();
-                        cargaUltimoRegistroCarga();
-                        cargaParametrosArchivo();
                     }       
+                    cargaUltimoRegistroCarga();
+                    cargaParametrosArchivo();
                 }
 
             }

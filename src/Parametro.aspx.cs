@@ -35,14 +35,14 @@ namespace SyleRo
                 if (!IsPostBack)
                 {
                     // Full-control users get the grid reloaded by the cascade from cargarEmpresas,
-                    // and fn_cargaParametros runs both there and here. Other users never have the
-                    // list boxes filled on first load.
+                    // and fn_cargaParametros runs both there and here. Other users have the list
+                    // boxes filled here for their own sub-company.
                     cargarDatos(true);
                     if (b_todo)
                     {
                         cargarEmpresas();
-                        fn_cargaParametros();
                     }
+                    fn_cargaParametros();
                 } 
             }
             else

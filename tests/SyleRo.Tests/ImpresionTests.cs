@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using Xunit;
 
 namespace SyleRo.Tests
@@ -121,6 +123,19 @@ namespace SyleRo.Tests
             Assert.Matches(@"Última carga: \d{4}-\d\d-\d\d", navegador.Texto);
             navegador.Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "2");
             Assert.Contains("Última carga: No se han cargado archivos.", navegador.Texto);
+        }
+
+        [Fact]
+        public void UnUsuarioSinControlTotalVeLosParametrosYLaCargaDeSuSubEmpresa()
+        {
+            ServicioTests.CrearUsuario(Convert.ToBase64String(SHA256.HashData(Encoding.UTF8.GetBytes("Clave123JPEREZ"))));
+            ServicioTests.Llamar("fn_insertaActualizaPerfilesUsuario", "<ai_codigoUsuario>2</ai_codigoUsuario><ai_codigoPerfil>1</ai_codigoPerfil><ab_estaActivo>true</ab_estaActivo>");
+            Navegador usuario = new Navegador().Ingresar("JPEREZ", "Clave123");
+
+            Assert.Equal("7", usuario.Abrir("Parametro.aspx").Opciones("lb_parametroDisponibles").Single().Key);
+            usuario.Abrir("CargaArchivo.aspx");
+            Assert.Equal("/tmp/sylero/consumos.xlsx", usuario.Valor("txt_path"));
+            Assert.Contains("Última carga: No se han cargado archivos.", usuario.Texto);
         }
 
         [Fact]

@@ -12,14 +12,14 @@ namespace SyleRo.Tests
     [Collection("Sitio")]
     public class ServicioTests
     {
-        private readonly HttpClient http = new HttpClient();
+        private static readonly HttpClient http = new HttpClient();
 
         public ServicioTests(Sitio sitio)
         {
             sitio.Reiniciar();
         }
 
-        private string Llamar(string operacion, string parametros)
+        internal static string Llamar(string operacion, string parametros)
         {
             StringContent sobre = new StringContent("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
                 "<soap:Body><" + operacion + " xmlns=\"http://tempuri.org/\">" + parametros + "</" + operacion + "></soap:Body></soap:Envelope>", Encoding.UTF8, "text/xml");
@@ -29,15 +29,20 @@ namespace SyleRo.Tests
             return respuesta.Content.ReadAsStringAsync().Result;
         }
 
+        /// <summary>Crea el usuario JPEREZ de MATRIZ, sin control total, con el resumen de clave dado.</summary>
+        internal static string CrearUsuario(string clave)
+        {
+            return Llamar("fn_insertaActualizaUsuario", "<ai_codigo>0</ai_codigo><ai_codigoEmpresa>1</ai_codigoEmpresa>" +
+                "<ai_codigoSubEmpresa>1</ai_codigoSubEmpresa><as_identificacion>0102</as_identificacion><as_nombre>JUAN</as_nombre>" +
+                "<as_apellido>PEREZ</as_apellido><as_loguin>JPEREZ</as_loguin><as_alias>JP</as_alias><as_cargo>CONTADOR</as_cargo>" +
+                "<as_clave>" + clave + "</as_clave><as_email>jp@demo.local</as_email><as_telefono /><as_celular /><as_direccion /><ab_estado>true</ab_estado>" +
+                "<ai_usuarioProcesa>1</ai_usuarioProcesa><ab_controlEnGarita>false</ab_controlEnGarita><as_homologa>JPEREZ</as_homologa>");
+        }
+
         [Fact]
         public void LasOperacionesQueNingunaPaginaLlamaRespondenConLoQueGuardan()
         {
-            string codigo = Regex.Match(Llamar("fn_insertaActualizaUsuario", "<ai_codigo>0</ai_codigo><ai_codigoEmpresa>1</ai_codigoEmpresa>" +
-                "<ai_codigoSubEmpresa>1</ai_codigoSubEmpresa><as_identificacion>0102</as_identificacion><as_nombre>JUAN</as_nombre>" +
-                "<as_apellido>PEREZ</as_apellido><as_loguin>JPEREZ</as_loguin><as_alias>JP</as_alias><as_cargo>CONTADOR</as_cargo>" +
-                "<as_clave></as_clave><as_email>jp@demo.local</as_email><as_telefono /><as_celular /><as_direccion /><ab_estado>true</ab_estado>" +
-                "<ai_usuarioProcesa>1</ai_usuarioProcesa><ab_controlEnGarita>false</ab_controlEnGarita><as_homologa>JPEREZ</as_homologa>"),
-                "<fn_insertaActualizaUsuarioResult>(\\d+)<").Groups[1].Value;
+            string codigo = Regex.Match(CrearUsuario(""), "<fn_insertaActualizaUsuarioResult>(\\d+)<").Groups[1].Value;
             Assert.Equal("2", codigo);
             Assert.Contains("<LOGUIN_USR>JPEREZ</LOGUIN_USR>", Llamar("devuelveRegistroUsuarios", "<ai_subEmpresa>1</ai_subEmpresa>"));
 
