@@ -119,7 +119,8 @@ namespace SyleRo
 
         protected void ddl_subEmpresa_SelectedIndexChanged(object sender, EventArgs e)
         {
-            fn_Reporte();
+            // The cycles are the chosen subsidiary's; cargarCierres then runs the report.
+            cargarCierres();
         }
         protected void ddl_ciclo_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -80,6 +80,15 @@ namespace SyleRo.Tests
 
             navegador.Disparar("ddl_ciclo", "", "ddl_ciclo", ciclo.Key);
             Assert.Equal(new[] { "ADMIN", "JPEREZ" }, navegador.Filas("dt_general").Select(f => f[0]));
+
+            // BODEGA SUR queda primera, sin ciclos; al elegir MATRIZ cada reporte carga los ciclos de MATRIZ.
+            navegador.Abrir("SubEmpresa.aspx").Pulsar("btnNuevo").Pulsar("btnGuardar", "ddl_empresa", "1", "txt_nombre", "Bodega Sur", "txt_direccion", "Calle 1");
+            foreach (string reporte in new[] { "RepConsumos.aspx", "RepGeneralConsumos.aspx", "RepGeneralCostos.aspx", "RepIndividualPagos.aspx" })
+            {
+                Assert.Single(navegador.Abrir(reporte).Opciones("ddl_ciclo"));
+                navegador.Disparar("ddl_subEmpresa", "", "ddl_subEmpresa", "1");
+                Assert.Equal(ciclo, navegador.Opciones("ddl_ciclo").Last());
+            }
         }
     }
 }
