@@ -72,7 +72,8 @@ namespace SyleRo
         {
             try
             {
-                // Fails silently if no subsidiary was loaded, leaving the cycle list empty.
+                // Shows a message if no subsidiary was loaded or the service fails, and the cycle
+                // list is not rebound.
                 DataSet ds_datosEmpresa = ws.devuelveListaDeCierres(Convert.ToInt32(ddl_subEmpresa.SelectedValue));
                 ddl_ciclo.DataSource = ds_datosEmpresa.Tables[0];
                 ddl_ciclo.DataTextField = "NOMBRE_CIM";
@@ -84,6 +85,8 @@ namespace SyleRo
             }
             catch (Exception ex)
             {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
 
@@ -149,7 +152,7 @@ namespace SyleRo
             fn_Reporte();
         }
         /// <summary>
-        /// Binds the consumption report filtered by the typed user text; errors are swallowed and
+        /// Binds the consumption report filtered by the typed user text; an error shows a message and
         /// the viewer keeps its previous data.
         /// </summary>
         public void fn_Reporte()
@@ -184,6 +187,8 @@ namespace SyleRo
             }
             catch (Exception ex)
             {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
     }

@@ -73,7 +73,8 @@ namespace SyleRo
         {
             try
             {
-                // Fails silently if no subsidiary was loaded, leaving the cycle list empty.
+                // Shows a message if no subsidiary was loaded or the service fails, and the cycle
+                // list is not rebound.
                 DataSet ds_datosEmpresa = ws.devuelveListaDeCierres(Convert.ToInt32(ddl_subEmpresa.SelectedValue));
                 ddl_ciclo.DataSource = ds_datosEmpresa.Tables[0];
                 ddl_ciclo.DataTextField = "NOMBRE_CIM";
@@ -85,6 +86,8 @@ namespace SyleRo
             }
             catch (Exception ex)
             {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
 
@@ -146,7 +149,7 @@ namespace SyleRo
         }
 
         /// <summary>
-        /// Binds the consumption report for the chosen subsidiary and cycle; any error is swallowed
+        /// Binds the consumption report for the chosen subsidiary and cycle; an error shows a message
         /// and the viewer keeps its previous data.
         /// </summary>
         public void fn_Reporte()
@@ -180,7 +183,9 @@ namespace SyleRo
                 ReportViewer1.LocalReport.DataSources.Add(rdc2);
             }
             catch (Exception ex)
-            { 
+            {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
     }

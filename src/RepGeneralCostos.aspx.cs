@@ -74,7 +74,8 @@ namespace SyleRo
         {
             try
             {
-                // Fails silently if no subsidiary was loaded, leaving the cycle list empty.
+                // Shows a message if no subsidiary was loaded or the service fails, and the cycle
+                // list is not rebound.
                 DataSet ds_datosEmpresa = ws.devuelveListaDeCierres(Convert.ToInt32(ddl_subEmpresa.SelectedValue));
                 ddl_ciclo.DataSource = ds_datosEmpresa.Tables[0];
                 ddl_ciclo.DataTextField = "NOMBRE_CIM";
@@ -87,6 +88,8 @@ namespace SyleRo
             }
             catch (Exception ex)
             {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
 
@@ -148,7 +151,7 @@ namespace SyleRo
         }
 
         /// <summary>
-        /// Binds the cost details for the chosen subsidiary and cycle; errors are swallowed and the
+        /// Binds the cost details for the chosen subsidiary and cycle; an error shows a message and the
         /// viewer keeps its previous data.
         /// </summary>
         public void fn_Reporte()
@@ -182,6 +185,8 @@ namespace SyleRo
             }
             catch (Exception ex)
             {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
     }

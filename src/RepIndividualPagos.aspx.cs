@@ -74,7 +74,8 @@ namespace SyleRo
         {
             try
             {
-                // Fails silently if no subsidiary was loaded, leaving the cycle list empty.
+                // Shows a message if no subsidiary was loaded or the service fails, and the cycle
+                // list is not rebound.
                 DataSet ds_datosEmpresa = ws.devuelveListaDeCierres(Convert.ToInt32(ddl_subEmpresa.SelectedValue));
                 ddl_ciclo.DataSource = ds_datosEmpresa.Tables[0];
                 ddl_ciclo.DataTextField = "NOMBRE_CIM";
@@ -86,6 +87,8 @@ namespace SyleRo
             }
             catch (Exception ex)
             {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
 
@@ -180,6 +183,8 @@ namespace SyleRo
             }
             catch (Exception ex)
             {
+                lblRespuesta.Text = "No se puede cargar los Datos.";
+                informativo.Visible = true;
             }
         }
     }
