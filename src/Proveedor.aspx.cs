@@ -213,6 +213,15 @@ namespace SyleRo
                 string lsResultado= ws.creaActualizaProveedor(respuestaEmpresa, Utilidades.datosUsuario().gi_codigoSubEmpresa, Utilidades.datosUsuario().gi_codigoUsuario, txt_descripcionPrv.Text.ToUpper().Trim(),
                     txt_rucPrv.Text.ToUpper().Trim(), txt_direccion.Text.Trim(), txt_telefono.Text.ToUpper().Trim(), txt_email.Text.Trim(), txt_codigoHomologacion.Text.Trim(), esSubsidiado);
 
+                // A new supplier keeps the code the service gave it, the highest among those with
+                // the data just sent, so that saving again updates it instead of creating another.
+                if (respuestaEmpresa == 0)
+                {
+                    DataTable dt_nuevo = ws.devuelveListaDeProveedores(txt_rucPrv.Text.ToUpper().Trim(), txt_descripcionPrv.Text.ToUpper().Trim(), txt_codigoHomologacion.Text.Trim(), Utilidades.datosUsuario().gi_codigoEmpresa, false).Tables[0];
+                    if (dt_nuevo.Rows.Count > 0)
+                        Session["CODIGO_PRV"] = dt_nuevo.Compute("MAX(CODIGO_PRV)", "").ToString();
+                }
+
                 // The service's reply text is shown as is, and the edit panel stays open
                 // afterwards.
                 lblRespuesta.Text =lsResultado;

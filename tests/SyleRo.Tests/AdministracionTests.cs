@@ -111,6 +111,9 @@ namespace SyleRo.Tests
             Assert.Equal("El correo del proveedor debe ser un email válido.", navegador.Mensaje);
             navegador.Pulsar("btnGuardar", "txt_email", "ventas@papelera.com");
             Assert.Equal("Proveedor 1 creado con éxito.", navegador.Mensaje);
+            // Guardar otra vez con el formulario abierto actualiza el proveedor recién creado.
+            navegador.Pulsar("btnGuardar", "txt_codigoHomologacion", "PAP");
+            Assert.Equal("Proveedor 1 actualizado con éxito.", navegador.Mensaje);
 
             navegador.Pulsar("btnCerrar").Disparar("gv_datos", "Select$0");
             Assert.Equal("PAPELERA", navegador.Valor("txt_descripcionPrv"));
