@@ -199,8 +199,10 @@ namespace SyleRo
         protected void btnNuevo_Click(object sender, EventArgs e)
         {
             lbl_etiqueta.Text = "Nuevo Usuario";
-            // "0" in CODIGO_USR marks a new record, and it is the code sent to
-            // devuelveListaSubEmpresas below.
+            // "0" in CODIGO_PAG and CODIGO_COS marks a new record for btnGuardar_Click; "0" in
+            // CODIGO_USR is the code sent to devuelveListaSubEmpresas below.
+            Session["CODIGO_PAG"] = "0";
+            Session["CODIGO_COS"] = "0";
             Session["CODIGO_USR"] = "0";
             cbx_estaActivo.Checked = true;
             panCrea.Visible = true;
