@@ -134,7 +134,7 @@ namespace SyleRo
                     informativo.Visible = true;
                     return;
                 }
-                if (lb_paginasDisponibles.SelectedValue != null)
+                if (!string.IsNullOrEmpty(lb_paginasDisponibles.SelectedValue))
                 {
                     // Moves the selected available page into the assigned list for this
                     // sub-company. Both lists and the grid are then reloaded so they show the new
@@ -170,7 +170,7 @@ namespace SyleRo
                     informativo.Visible = true;
                     return;
                 }
-                if (lb_paginasDisponibles.SelectedValue != null)
+                if (!string.IsNullOrEmpty(lb_paginaAsignado.SelectedValue))
                 {
                     // Passing false takes the page selected in the assigned list out of this
                     // sub-company. The lists and grid are then reloaded.

@@ -137,9 +137,8 @@ namespace SyleRo
                     return;
                 }
                 
-                // With nothing selected, SelectedValue is an empty string, so the conversion
-                // throws and "No se pudo procesar." is shown.
-                if (lb_parametroDisponibles.SelectedValue != null)
+                // With nothing selected, SelectedValue is an empty string and nothing is done.
+                if (!string.IsNullOrEmpty(lb_parametroDisponibles.SelectedValue))
                 {
                     ws.activaInactivaParametros(li_subEmpresaSeleccionada, Convert.ToInt32(lb_parametroDisponibles.SelectedValue), true);
                     fn_cargaParametros();
@@ -178,7 +177,7 @@ namespace SyleRo
                     return;
                 }
 
-                if (lb_parametroDisponibles.SelectedValue != null)
+                if (!string.IsNullOrEmpty(lb_parametroAsignado.SelectedValue))
                 {
                     ws.activaInactivaParametros(li_subEmpresaSeleccionada,Convert.ToInt32(lb_parametroAsignado.SelectedValue), false);
                     fn_cargaParametros();

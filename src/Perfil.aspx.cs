@@ -137,7 +137,7 @@ namespace SyleRo
 					return;
 				}
 
-				if (lb_paginasDisponibles.SelectedValue != null)
+				if (!string.IsNullOrEmpty(lb_paginasDisponibles.SelectedValue))
 				{
 					// The third argument true grants the selected page to the profile; the lists
 					// are then reloaded from the service instead of being moved client-side.
@@ -176,7 +176,7 @@ namespace SyleRo
 					return;
 				}
 
-				if (lb_paginasAsignadas.SelectedValue != null)
+				if (!string.IsNullOrEmpty(lb_paginasAsignadas.SelectedValue))
 				{
 					// False removes the page from the profile.
 					ws.fn_insertaActualizaPaginas(Convert.ToInt32(lb_paginasAsignadas.SelectedValue), li_codigo_perfil, false);
