@@ -152,8 +152,8 @@ namespace SyleRo
             fn_Reporte();
         }
         /// <summary>
-        /// Binds the consumption report filtered by the typed user text; an error shows a message and
-        /// the viewer keeps its previous data.
+        /// Binds the consumption report filtered by the typed user text; an error shows a message
+        /// and the viewer keeps its previous data.
         /// </summary>
         public void fn_Reporte()
         {

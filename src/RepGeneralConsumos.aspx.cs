@@ -149,8 +149,8 @@ namespace SyleRo
         }
 
         /// <summary>
-        /// Binds the consumption report for the chosen subsidiary and cycle; an error shows a message
-        /// and the viewer keeps its previous data.
+        /// Binds the consumption report for the chosen subsidiary and cycle; an error shows a
+        /// message and the viewer keeps its previous data.
         /// </summary>
         public void fn_Reporte()
         {

@@ -151,8 +151,8 @@ namespace SyleRo
         }
 
         /// <summary>
-        /// Binds the cost details for the chosen subsidiary and cycle; an error shows a message and the
-        /// viewer keeps its previous data.
+        /// Binds the cost details for the chosen subsidiary and cycle; an error shows a message and
+        /// the viewer keeps its previous data.
         /// </summary>
         public void fn_Reporte()
         {
