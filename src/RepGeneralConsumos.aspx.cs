@@ -39,10 +39,9 @@ namespace SyleRo
                     // Hides the report body until the filters are loaded and fn_Reporte turns it
                     // on.
                     ReportViewer1.ShowReportBody = false;
-                    // Companies must load before cycles because the cycle list is fetched for the
-                    // subsidiary that the company step selects.
+                    // Loading the companies cascades through the subsidiary list into cargarCierres,
+                    // which fetches that subsidiary's cycles and runs the report.
                     cargarEmpresas();
-                    cargarCierres();
                 }
             }
             else
