@@ -21,11 +21,11 @@ namespace SyleRo
 
             informativo.Visible = false;
 
-            bool cafacc = Utilidades.datosUsuario().gb_modificarUsuario;            
-            bool cafacm = Utilidades.datosUsuario().gb_controlTotal;
+            bool permisos = Utilidades.datosUsuario().gb_modificarUsuario;            
+            bool controlTotal = Utilidades.datosUsuario().gb_controlTotal;
 
-            ddl_empresa.Visible = cafacm;
-            ddl_subEmpresa.Visible = cafacm;
+            ddl_empresa.Visible = controlTotal;
+            ddl_subEmpresa.Visible = controlTotal;
 
             if (Session["CargaArchivo.aspx"] != null && Session["CargaArchivo.aspx"].ToString() == "1")
             {
@@ -34,7 +34,7 @@ namespace SyleRo
                 if (!IsPostBack)
                 {
                     cargarDatos(true);        
-                    if (cafacm)
+                    if (controlTotal)
                     {
                         cargarEmpresas();
                     }       

@@ -19,8 +19,8 @@ namespace SyleRo
 
             informativo.Visible = false;
 
-            bool cafacc = Utilidades.datosUsuario().gb_modificarUsuario;            
-            bool cafacm = Utilidades.datosUsuario().gb_controlTotal;
+            bool permisos = Utilidades.datosUsuario().gb_modificarUsuario;            
+            bool controlTotal = Utilidades.datosUsuario().gb_controlTotal;
 
             if (Session["CierreMes.aspx"] != null && Session["CierreMes.aspx"].ToString() == "1")
             {
