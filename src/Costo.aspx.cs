@@ -80,23 +80,23 @@ namespace SyleRo
                 // Users with full control pick the sub-company in the drop-down. Other users are
                 // fixed to the sub-company in their own data. An unreadable selection falls back
                 // to 0.
-                int cogidoSubEmpresa = 0;
+                int codigoSubEmpresa = 0;
                 try
                 {
                     if (Utilidades.datosUsuario().gb_controlTotal)
-                        cogidoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
+                        codigoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
                     else
-                        cogidoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
+                        codigoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
                 }
                 catch (Exception ex)
                 {
-                    cogidoSubEmpresa = 0;
+                    codigoSubEmpresa = 0;
                 }
                 DataSet ds = new DataSet();
                 
                 if (ab_buscar) 
                 {
-                    ds =  ws.devuelvePaginasCostos(cogidoSubEmpresa);
+                    ds =  ws.devuelvePaginasCostos(codigoSubEmpresa);
                     // Paging and row selection read this session copy, so it must be refreshed
                     // whenever the grid's source changes.
                     Session["DS_DATOS"] = ds;
@@ -119,17 +119,17 @@ namespace SyleRo
         {
             try
             {
-                int cogidoSubEmpresa = 0;
+                int codigoSubEmpresa = 0;
                 try
                 {
                     if (Utilidades.datosUsuario().gb_controlTotal)
-                        cogidoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
+                        codigoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
                     else
-                        cogidoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
+                        codigoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
                 }
                 catch (Exception ex)
                 {
-                    cogidoSubEmpresa = 0;
+                    codigoSubEmpresa = 0;
                     lblRespuesta.Text = "Error subempresa erronea.";
                     informativo.Visible = true;
                     return;
@@ -139,7 +139,7 @@ namespace SyleRo
                     // Moves the selected available page into the assigned list for this
                     // sub-company. Both lists and the grid are then reloaded so they show the new
                     // state.
-                    ws.activaInactivaPaginas(cogidoSubEmpresa, Convert.ToInt32(lb_paginasDisponibles.SelectedValue), true);
+                    ws.activaInactivaPaginas(codigoSubEmpresa, Convert.ToInt32(lb_paginasDisponibles.SelectedValue), true);
                     fn_cargaPaginas();
                     cargarDatos(true);
                 }
@@ -155,17 +155,17 @@ namespace SyleRo
         {
             try
             {
-                int cogidoSubEmpresa = 0;
+                int codigoSubEmpresa = 0;
                 try
                 {
                     if (Utilidades.datosUsuario().gb_controlTotal)
-                        cogidoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
+                        codigoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
                     else
-                        cogidoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
+                        codigoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
                 }
                 catch (Exception ex)
                 {
-                    cogidoSubEmpresa = 0;
+                    codigoSubEmpresa = 0;
                     lblRespuesta.Text = "Error subempresa erronea.";
                     informativo.Visible = true;
                     return;
@@ -174,7 +174,7 @@ namespace SyleRo
                 {
                     // Passing false takes the page selected in the assigned list out of this
                     // sub-company. The lists and grid are then reloaded.
-                    ws.activaInactivaPaginas(cogidoSubEmpresa, Convert.ToInt32(lb_paginaAsignado.SelectedValue), false);
+                    ws.activaInactivaPaginas(codigoSubEmpresa, Convert.ToInt32(lb_paginaAsignado.SelectedValue), false);
                     fn_cargaPaginas();
                     cargarDatos(true);
                 }
@@ -214,21 +214,21 @@ namespace SyleRo
             lb_paginasDisponibles.Items.Clear();
 
             fn_cargaPaginas();
-            int cogidoSubEmp = 0;
+            int codigoEmpresa = 0;
             try
             {
                 // Unlike the other lookups, this one takes the company, not the sub-company, from
                 // the drop-down or the user's data.
                 if (Utilidades.datosUsuario().gb_controlTotal)
-                    cogidoSubEmp = Convert.ToInt32(ddl_empresa.SelectedValue);
+                    codigoEmpresa = Convert.ToInt32(ddl_empresa.SelectedValue);
                 else
-                    cogidoSubEmp = Utilidades.datosUsuario().gi_codigoEmpresa;
+                    codigoEmpresa = Utilidades.datosUsuario().gi_codigoEmpresa;
             }
             catch (Exception ex)
             {
-                cogidoSubEmp = 0;
+                codigoEmpresa = 0;
             }
-            DataSet ds = ws.devuelveListaSubEmpresas(Convert.ToInt32(Session["CODIGO_USR"].ToString()), cogidoSubEmp);
+            DataSet ds = ws.devuelveListaSubEmpresas(Convert.ToInt32(Session["CODIGO_USR"].ToString()), codigoEmpresa);
             fn_cargarDivideEmpresas(ds);
         }
 
@@ -246,33 +246,33 @@ namespace SyleRo
 
         private void fn_cargaPaginas()
         {
-            int cogidoSubEmpresa = 0;
+            int codigoSubEmpresa = 0;
             try
             {
                 if (Utilidades.datosUsuario().gb_controlTotal)
-                    cogidoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
+                    codigoSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
                 else
-                    cogidoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
+                    codigoSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
             }
             catch (Exception ex)
             {
-                cogidoSubEmpresa = 0;
+                codigoSubEmpresa = 0;
             }
-            DataSet ds = ws.devuelvePaginasImpresion(cogidoSubEmpresa);
+            DataSet ds = ws.devuelvePaginasImpresion(codigoSubEmpresa);
             // The page list is split on ASIGNADO, read as Int32: 1 goes to the assigned list and 0
             // to the available list. Any other value appears in neither list. A column of a
             // different type makes Field<Int32> throw.
-            EnumerableRowCollection<DataRow> lista2 = ds.Tables[0].AsEnumerable().Where(paginas => paginas.Field<Int32>("ASIGNADO") == 1);
-            EnumerableRowCollection<DataRow> lista = ds.Tables[0].AsEnumerable().Where(paginas => paginas.Field<Int32>("ASIGNADO") == 0);
-            DataView ListaDiponible = lista.AsDataView();
-            DataView ListaAislada = lista2.AsDataView();
+            EnumerableRowCollection<DataRow> asignados = ds.Tables[0].AsEnumerable().Where(paginas => paginas.Field<Int32>("ASIGNADO") == 1);
+            EnumerableRowCollection<DataRow> disponibles = ds.Tables[0].AsEnumerable().Where(paginas => paginas.Field<Int32>("ASIGNADO") == 0);
+            DataView ListaDisponible = disponibles.AsDataView();
+            DataView ListaAsignada = asignados.AsDataView();
 
-            lb_paginasDisponibles.DataSource = ListaDiponible;
+            lb_paginasDisponibles.DataSource = ListaDisponible;
             lb_paginasDisponibles.DataTextField = "DESCRIPCION_COS";
             lb_paginasDisponibles.DataValueField = "CODIGO_COS";
             lb_paginasDisponibles.DataBind();
 
-            lb_paginaAsignado.DataSource = ListaAislada;
+            lb_paginaAsignado.DataSource = ListaAsignada;
             lb_paginaAsignado.DataTextField = "DESCRIPCION_COS";
             lb_paginaAsignado.DataValueField = "CODIGO_COS";
             lb_paginaAsignado.DataBind();
@@ -282,11 +282,11 @@ namespace SyleRo
         {
             // Here ASIGNADO is read as Int64, unlike the Int32 read in fn_cargaPaginas, so the
             // column type returned by this service call must be a 64-bit integer.
-            EnumerableRowCollection<DataRow> lista2 = dsEmpresa.Tables[0].AsEnumerable().Where(perfil => perfil.Field<Int64>("ASIGNADO") == 1);
+            EnumerableRowCollection<DataRow> asignados = dsEmpresa.Tables[0].AsEnumerable().Where(perfil => perfil.Field<Int64>("ASIGNADO") == 1);
 
-            EnumerableRowCollection<DataRow> lista = dsEmpresa.Tables[0].AsEnumerable().Where(perfil => perfil.Field<Int64>("ASIGNADO") == 0);
-            DataView ListaDiponible = lista.AsDataView();
-            DataView ListaAislada = lista2.AsDataView();
+            EnumerableRowCollection<DataRow> disponibles = dsEmpresa.Tables[0].AsEnumerable().Where(perfil => perfil.Field<Int64>("ASIGNADO") == 0);
+            DataView ListaDisponible = disponibles.AsDataView();
+            DataView ListaAsignada = asignados.AsDataView();
         }
 
         /// <summary>
@@ -318,17 +318,17 @@ namespace SyleRo
             // chosen row.
             Session["CODIGO_PAG"] = gvTiposPaginas.Rows[e.NewSelectedIndex].Cells[0].Text;
             Session["CODIGO_COS"] = gvTiposPaginas.Rows[e.NewSelectedIndex].Cells[1].Text;
-            int cogidoEmp = 0;
+            int codigoEmpresa = 0;
             try
             {
                 if (Utilidades.datosUsuario().gb_controlTotal)
-                    cogidoEmp = Convert.ToInt32(ddl_empresa.SelectedValue);
+                    codigoEmpresa = Convert.ToInt32(ddl_empresa.SelectedValue);
                 else
-                    cogidoEmp = Utilidades.datosUsuario().gi_codigoEmpresa;
+                    codigoEmpresa = Utilidades.datosUsuario().gi_codigoEmpresa;
             }
             catch (Exception ex)
             {
-                cogidoEmp = 0;
+                codigoEmpresa = 0;
             }
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
@@ -585,7 +585,7 @@ namespace SyleRo
                     // The command argument is used as a row index into the current grid page, and
                     // that row's first cell is stored as CODIGO_USR.
                     Session["CODIGO_USR"] = gvTiposPaginas.Rows[codigo].Cells[0].Text;
-                    fn_cargaSubEmpresasAsiganadasAUsuario(li_codigoEmpresa);
+                    fn_cargaSubEmpresasAsignadasAUsuario(li_codigoEmpresa);
                     panCrea.Visible = false;
                     panGrid.Visible = false;
                 }
@@ -603,15 +603,15 @@ namespace SyleRo
         /// Función que carga las subempresas del usuario.
         /// </summary>
         /// <param name="li_codigoEmpresa">Código de la empresa.</param>
-        private void fn_cargaSubEmpresasAsiganadasAUsuario(int li_codigoEmpresa)
+        private void fn_cargaSubEmpresasAsignadasAUsuario(int li_codigoEmpresa)
         {
             try
             {
                 // Throws when CODIGO_USR is missing or not a number. The catch below reports this
                 // as a failure to load sub-companies.
                 DataSet ds = ws.devuelveListaSubEmpresas(Convert.ToInt32(Session["CODIGO_USR"].ToString()), li_codigoEmpresa);
-                EnumerableRowCollection<DataRow> lista2 = ds.Tables[0].AsEnumerable().Where(perfil => perfil.Field<Int32>("ASIGNADO") == 1);
-                DataView ListaAislada = lista2.AsDataView();
+                EnumerableRowCollection<DataRow> asignados = ds.Tables[0].AsEnumerable().Where(perfil => perfil.Field<Int32>("ASIGNADO") == 1);
+                DataView ListaAsignada = asignados.AsDataView();
             }
             catch (Exception ex)
             {
