@@ -84,25 +84,25 @@ namespace SyleRo
 		{
 			try
 			{
-				int codEmpresa = 0;
+				int codSubEmpresa = 0;
 				try
 				{
 					// A sub-company value that is not a number, or is empty before the list is
 					// bound, falls back to 0.
 					if (Utilidades.datosUsuario().gb_controlTotal)
-						codEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
+						codSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
 					else
-						codEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
+						codSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
 				}
 				catch (Exception e)
 				{
-					codEmpresa = 0;
+					codSubEmpresa = 0;
 				}
 
 				DataSet ds_datos = new DataSet();
 				if (ab_buscar)
 				{
-					ds_datos = ws.devuelveListaDePerfiles(txt_busNombre.Text.Trim(), codEmpresa, cbx_buscarActivos.Checked);
+					ds_datos = ws.devuelveListaDePerfiles(txt_busNombre.Text.Trim(), codSubEmpresa, cbx_buscarActivos.Checked);
 					Session["DS_DATOS"] = ds_datos;
 				}
 				ds_datos = Session["DS_DATOS"] as DataSet;
@@ -245,10 +245,10 @@ namespace SyleRo
 
 			// ESTAACTIVO_MPE 1 means the page is assigned to the profile, 0 means it is available;
 			// both lists come from one service call.
-			var paginasSelec = from perfil in ds_menu.Tables[0].AsEnumerable() where perfil.Field<int>("ESTAACTIVO_MPE") == 1 select perfil;
+			var paginasAsignadas = from perfil in ds_menu.Tables[0].AsEnumerable() where perfil.Field<int>("ESTAACTIVO_MPE") == 1 select perfil;
 			var paginasDisponibles = (from perfil in ds_menu.Tables[0].AsEnumerable() where perfil.Field<int>("ESTAACTIVO_MPE") == 0 select perfil).AsDataView();
 
-			var dv = paginasSelec.AsDataView();
+			var dv = paginasAsignadas.AsDataView();
 
 			lb_paginasDisponibles.DataSource = paginasDisponibles;
 			lb_paginasDisponibles.DataTextField = "NOMBRE_PAG";
@@ -299,21 +299,21 @@ namespace SyleRo
 				bool lb_esNuevo = false;
 				try { li_codigo = Convert.ToInt32(Session["CODIGO_PUS"]); } catch { li_codigo = 0; }
 
-				int codEmpresa = 0;
+				int codSubEmpresa = 0;
 				try
 				{
 					if (Utilidades.datosUsuario().gb_controlTotal)
-						codEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
+						codSubEmpresa = Convert.ToInt32(ddl_subEmpresa.SelectedValue);
 					else
-						codEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
+						codSubEmpresa = Utilidades.datosUsuario().gi_codigoSubEmpresa;
 				}
 				catch (Exception)
 				{
-					codEmpresa = 0;
+					codSubEmpresa = 0;
 				}
 				// Saving requires a sub-company code above 0, whether chosen or taken from the
 				// user data.
-				if (!(codEmpresa > 0))
+				if (!(codSubEmpresa > 0))
 				{
 					lblRespuesta.Text = "No se reconoce la Sub-Empresa.";
 					informativo.Visible = true;
@@ -338,7 +338,7 @@ namespace SyleRo
 
 				// Name and description are saved in upper case; the return value is the profile
 				// code, and 0 or less means failure.
-				int li_retorno = ws.fn_insertaActualizaPerfiles(li_codigo, codEmpresa, txt_nombre.Text.ToUpper().Trim(), txt_descripcion.Text.ToUpper(), txt_area.Text.Trim(), cbx_estaActivo.Checked);
+				int li_retorno = ws.fn_insertaActualizaPerfiles(li_codigo, codSubEmpresa, txt_nombre.Text.ToUpper().Trim(), txt_descripcion.Text.ToUpper(), txt_area.Text.Trim(), cbx_estaActivo.Checked);
 
 				if (li_retorno > 0)
 				{
