@@ -96,11 +96,11 @@ namespace SyleRo
 
                 if (ab_buscar)
                 {
-                    DataSet li_PaginaImpresion = ws.devuelveParametrosHomologacion(li_subEmpresaSeleccionada);
-                    Session["DS_DATOS"] = li_PaginaImpresion;
+                    DataSet ds_parametros = ws.devuelveParametrosHomologacion(li_subEmpresaSeleccionada);
+                    Session["DS_DATOS"] = ds_parametros;
                 }
-                DataSet li_datos = Session["DS_DATOS"] as DataSet;
-                this.gvParametros.DataSource = li_datos;
+                DataSet ds_datos = Session["DS_DATOS"] as DataSet;
+                this.gvParametros.DataSource = ds_datos;
                 this.gvParametros.DataBind();
             }
             catch (Exception)
@@ -273,17 +273,17 @@ namespace SyleRo
             Session["CODIGO_PAG"] = this.gvParametros.Rows[e.NewSelectedIndex].Cells[0].Text;
             Session["CODIGO_SPI"] = this.gvParametros.Rows[e.NewSelectedIndex].Cells[1].Text;
 
-            int li_subEmpresaSeleccionada = 0;
+            int li_empresaSeleccionada = 0;
             try
             {
                 if (Utilidades.datosUsuario().gb_controlTotal)
-                    li_subEmpresaSeleccionada = Convert.ToInt32(ddl_empresa.SelectedValue);
+                    li_empresaSeleccionada = Convert.ToInt32(ddl_empresa.SelectedValue);
                 else
-                    li_subEmpresaSeleccionada = Utilidades.datosUsuario().gi_codigoEmpresa;
+                    li_empresaSeleccionada = Utilidades.datosUsuario().gi_codigoEmpresa;
             }
             catch (Exception)
             {
-                li_subEmpresaSeleccionada = 0;
+                li_empresaSeleccionada = 0;
             }
 
             // Matches CODIGO_SPI against CODIGO_PIM in the session dataset, and the first match
@@ -319,7 +319,7 @@ namespace SyleRo
             {
                 int li_codigo = 0;
                 int li_estaActivo = 0;
-                int li_codigoSincrono = 0;
+                int li_codigoParametro = 0;
 
                 try
                 {
@@ -333,11 +333,11 @@ namespace SyleRo
 
                 try
                 {
-                    li_codigoSincrono = Convert.ToInt32(Session["CODIGO_SPI"]);
+                    li_codigoParametro = Convert.ToInt32(Session["CODIGO_SPI"]);
                 }
                 catch
                 {
-                    li_codigoSincrono = 0;
+                    li_codigoParametro = 0;
                 }
 
 
@@ -377,7 +377,7 @@ namespace SyleRo
                     return;
                 }
 
-                int li_resp = ws.actualizaParametroHomologacion(li_codigo, li_codigoSincrono, this.txt_nombre.Text.Trim(), this.txt_descripcion.Text.Trim(),
+                int li_resp = ws.actualizaParametroHomologacion(li_codigo, li_codigoParametro, this.txt_nombre.Text.Trim(), this.txt_descripcion.Text.Trim(),
                                                                     this.txt_homologacion.Text.Trim(), this.cbx_estaActivo.Checked);
                 // Only a positive result counts as success, and it is kept in session under
                 // CODIGO_USR.
