@@ -144,11 +144,11 @@ namespace SyleRo
                     this.Session["DS_COSTOS"] = ds_costos;
 
                 }
-                DataSet li_datos = Session["DS_DATOS"] as DataSet;
-                DataSet li_datosCostos = Session["DS_COSTOS"] as DataSet;
-                this.gvJustificaciones.DataSource = li_datos;
+                DataSet ds_datos = Session["DS_DATOS"] as DataSet;
+                DataSet ds_datosCostos = Session["DS_COSTOS"] as DataSet;
+                this.gvJustificaciones.DataSource = ds_datos;
                 this.gvJustificaciones.DataBind();
-                this.gv_costo.DataSource = li_datosCostos;
+                this.gv_costo.DataSource = ds_datosCostos;
                 this.gv_costo.DataBind();
 
 
@@ -156,7 +156,7 @@ namespace SyleRo
                 // 2.25 with 10 and 5 documents show 3.75 and 15. An empty table shows 0.00 and 0.
                 Double ld_totalCosto = 0;
                 int li_totalDocumentos = 0;
-                foreach (DataRow dr in li_datosCostos.Tables[0].Rows)
+                foreach (DataRow dr in ds_datosCostos.Tables[0].Rows)
                 {
 
                     ld_totalCosto += Convert.ToDouble( dr["COSTO_DOCUMENTO"] );
@@ -289,8 +289,7 @@ namespace SyleRo
 
                 if (ChkBoxRows.Checked)
                 {
-                    String li_consumo = ((Label)row.FindControl("lbl_consumoId")).Text;
-                    li_consumos.Add(li_consumo);
+                    li_consumos.Add(((Label)row.FindControl("lbl_consumoId")).Text);
                 }
             }
 
@@ -348,8 +347,8 @@ namespace SyleRo
                 }
                 else
                 {
-                    String li_consumo = Session["CODIGO_CON"] as String;
-                    this.ws.justificaConMotivo(int.Parse(li_consumo), this.txt_motivo.Text, !this.cb_subsidiado.Checked);
+                    String ls_consumo = Session["CODIGO_CON"] as String;
+                    this.ws.justificaConMotivo(int.Parse(ls_consumo), this.txt_motivo.Text, !this.cb_subsidiado.Checked);
 
                     this.lblRespuesta.Text = "Justificado con éxito.";
                     this.informativo.Visible = true;
