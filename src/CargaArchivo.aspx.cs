@@ -283,9 +283,9 @@ namespace SyleRo
             int li_codigoSubEmpresa = 0;
             int li_columnas = 0;
             int li_codigoUsuario = 0;
-            string le_fileHeaders = "";
-            string le_queryHeaders = "";
-            string le_celdasValidas;
+            string ls_fileHeaders = "";
+            string ls_queryHeaders = "";
+            string ls_celdasValidas;
             ExcelWorksheet ld_excelHojaTrabajo;
             DateTime startDate = DateTime.Now;
 
@@ -325,17 +325,17 @@ namespace SyleRo
             ld_excelHojaTrabajo = devuelveHojaTrabajo(ls_path, ls_nombreHoja);
             if (ld_excelHojaTrabajo == null) return;
 
-            le_fileHeaders  = devuelveFileHeaders(ld_excelHojaTrabajo);
+            ls_fileHeaders  = devuelveFileHeaders(ld_excelHojaTrabajo);
             li_columnas     = devuelveNumeroCeldas(ld_excelHojaTrabajo);
-            le_celdasValidas = headersValidos(le_fileHeaders, li_codigoSubEmpresa, li_columnas);
-            if (le_celdasValidas == null)
+            ls_celdasValidas = headersValidos(ls_fileHeaders, li_codigoSubEmpresa, li_columnas);
+            if (ls_celdasValidas == null)
             {
                 lblRespuesta.Text = "Campos erroneos.";
                 informativo.Visible = true;
                 return ;
             }
 
-            if (cargaRegistrosBDD(ld_excelHojaTrabajo, le_celdasValidas, devuelveHeadersHomologados(), li_codigoSubEmpresa))
+            if (cargaRegistrosBDD(ld_excelHojaTrabajo, ls_celdasValidas, devuelveHeadersHomologados(), li_codigoSubEmpresa))
             {
                 lblRespuesta.Text = "Documento procesado con éxito.";
                 informativo.Visible = true;
@@ -423,11 +423,11 @@ namespace SyleRo
         private string devuelveHeadersHomologados()
         {
             DataSet ds_campos = Session["DS_DATOS"] as DataSet;
-            int ls_numeroFilas = ds_campos.Tables[0].Rows.Count;
+            int li_numeroFilas = ds_campos.Tables[0].Rows.Count;
             string result = "";
 
-            for (int i = 0; i < ls_numeroFilas; i++) {
-                result += ds_campos.Tables[0].Rows[i]["NOMBRE_PIM"].ToString() + (i == ls_numeroFilas - 1 ? "" :  ","  ) ;
+            for (int i = 0; i < li_numeroFilas; i++) {
+                result += ds_campos.Tables[0].Rows[i]["NOMBRE_PIM"].ToString() + (i == li_numeroFilas - 1 ? "" :  ","  ) ;
             }
 
             return result;
@@ -435,16 +435,14 @@ namespace SyleRo
 
         private ExcelWorksheet devuelveHojaTrabajo(string ls_path, string nombreHoja)
         {
-            string path = ls_path;
             ExcelPackage excelPackage = new ExcelPackage();
             try
             {
-                using (var stream = File.OpenRead(path))
+                using (var stream = File.OpenRead(ls_path))
                 {
                     excelPackage.Load(stream);
                     // The configured sheet, or the first one when the workbook has none of that name.
-                    var worksheet = excelPackage.Workbook.Worksheets[nombreHoja] ?? excelPackage.Workbook.Worksheets.First();
-                    return worksheet;
+                    return excelPackage.Workbook.Worksheets[nombreHoja] ?? excelPackage.Workbook.Worksheets.First();
                 }
             }
             catch (FileNotFoundException)
@@ -598,17 +596,17 @@ namespace SyleRo
                 }
 
                 int li_numeroRegistros = 0;
-                string li_headers = "";
-                string li_valores = "";
+                string ls_headers = "";
+                string ls_valores = "";
                 foreach (string linea in lines)
                 {
-                    li_valores = "";
+                    ls_valores = "";
                     li_numeroRegistros += 1;
                     if (li_numeroRegistros == 1)
                     {
                         for (int i = 0; i < contador; i++)
                         {
-                            li_headers += ds_campos.Tables[0].Rows[i]["NOMBRE_PIM"].ToString() + (i == contador - 1 ? "" : ",");
+                            ls_headers += ds_campos.Tables[0].Rows[i]["NOMBRE_PIM"].ToString() + (i == contador - 1 ? "" : ",");
                         }
                     }
                     else
@@ -616,10 +614,10 @@ namespace SyleRo
                         var valores = linea.Split(';');
                         for (int i = 0; i < contador; i++)
                         {
-                            li_valores += "'" + valores[Array.IndexOf(headersList, ds_campos.Tables[0].Rows[i]["HOMOLOGACION_SPI"].ToString())].Replace("'", "") + "'" + (i == contador - 1 ? "" : ",");
+                            ls_valores += "'" + valores[Array.IndexOf(headersList, ds_campos.Tables[0].Rows[i]["HOMOLOGACION_SPI"].ToString())].Replace("'", "") + "'" + (i == contador - 1 ? "" : ",");
                         }
 
-                        ws.insertaRegistroImpresion(li_headers, li_valores);
+                        ws.insertaRegistroImpresion(ls_headers, ls_valores);
                     }
 
                 }
