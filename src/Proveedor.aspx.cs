@@ -92,24 +92,24 @@ namespace SyleRo
         /// </summary>
         protected void gv_datosProSelectedIndexChanging(object sender, GridViewSelectEventArgs e)
         {
-            DataSet ds_datosEmpresa = Session["DS_DATOS"] as DataSet;
+            DataSet ds_datosProveedor = Session["DS_DATOS"] as DataSet;
 
             // Cell 0 must hold CODIGO_PRV; reordering the grid columns would make the lookup match
             // nothing and the form would stay hidden.
             Session["CODIGO_PRV"] = gv_datos.Rows[e.NewSelectedIndex].Cells[0].Text;
-            for (int i = 0; i < ds_datosEmpresa.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < ds_datosProveedor.Tables[0].Rows.Count; i++)
             {
-                if (Session["CODIGO_PRV"].ToString().Equals(ds_datosEmpresa.Tables[0].Rows[i]["CODIGO_PRV"].ToString())) //si es ok
+                if (Session["CODIGO_PRV"].ToString().Equals(ds_datosProveedor.Tables[0].Rows[i]["CODIGO_PRV"].ToString())) //si es ok
                 {
                     // The active flag may arrive as "1" or as a boolean text, so both forms are
                     // accepted; anything else reads as inactive.
-                    cbx_estaActivo.Checked = ds_datosEmpresa.Tables[0].Rows[i]["ESTAACTIVO_PRV"].ToString().Equals("1") || ds_datosEmpresa.Tables[0].Rows[i]["ESTAACTIVO_PRV"].ToString().ToUpper().Equals("TRUE");
-                    txt_descripcionPrv.Text = ds_datosEmpresa.Tables[0].Rows[i]["DESCRIPCION_PRV"].ToString().Trim();
-                    txt_codigoHomologacion.Text = ds_datosEmpresa.Tables[0].Rows[i]["CODIGO_HOMOL_PRV"].ToString().Trim();
-                    txt_rucPrv.Text = ds_datosEmpresa.Tables[0].Rows[i]["RUC_PRV"].ToString().Trim();
-                    txt_email.Text = ds_datosEmpresa.Tables[0].Rows[i]["EMAIL_PRV"].ToString().Trim();
-                    txt_telefono.Text = ds_datosEmpresa.Tables[0].Rows[i]["TELEFONO_PRV"].ToString().Trim();
-                    txt_direccion.Text = ds_datosEmpresa.Tables[0].Rows[i]["DIRECCION_PRV"].ToString().Trim();
+                    cbx_estaActivo.Checked = ds_datosProveedor.Tables[0].Rows[i]["ESTAACTIVO_PRV"].ToString().Equals("1") || ds_datosProveedor.Tables[0].Rows[i]["ESTAACTIVO_PRV"].ToString().ToUpper().Equals("TRUE");
+                    txt_descripcionPrv.Text = ds_datosProveedor.Tables[0].Rows[i]["DESCRIPCION_PRV"].ToString().Trim();
+                    txt_codigoHomologacion.Text = ds_datosProveedor.Tables[0].Rows[i]["CODIGO_HOMOL_PRV"].ToString().Trim();
+                    txt_rucPrv.Text = ds_datosProveedor.Tables[0].Rows[i]["RUC_PRV"].ToString().Trim();
+                    txt_email.Text = ds_datosProveedor.Tables[0].Rows[i]["EMAIL_PRV"].ToString().Trim();
+                    txt_telefono.Text = ds_datosProveedor.Tables[0].Rows[i]["TELEFONO_PRV"].ToString().Trim();
+                    txt_direccion.Text = ds_datosProveedor.Tables[0].Rows[i]["DIRECCION_PRV"].ToString().Trim();
                     panGrid.Visible = false;
                     panCrea.Visible = true;
                     lbl_etiqueta.Text = "Editar Proveedor";
@@ -141,16 +141,16 @@ namespace SyleRo
 
         protected void btnGuardar_Click(object sender, EventArgs e)
         {
-            int respuestaEmpresa = 0;
+            int codigoProveedor = 0;
             try
             {
                 // An unparsable or missing session code falls back to 0, which the service
                 // receives as a new supplier.
-                respuestaEmpresa = Convert.ToInt32(Session["CODIGO_PRV"]);
+                codigoProveedor = Convert.ToInt32(Session["CODIGO_PRV"]);
             }
             catch
             {
-                respuestaEmpresa = 0;
+                codigoProveedor = 0;
             }
 
             try
@@ -197,25 +197,14 @@ namespace SyleRo
                 }
 
 
-                // The flag sent to the service always mirrors the active checkbox.
-                bool esSubsidiado = true;
-                if (cbx_estaActivo.Checked)
-                {
-                    esSubsidiado = true;
-                }
-                else
-                {
-                    esSubsidiado = false;
-                }
-
                 // Name, tax id and phone are sent upper-cased; address, email and the homologation
                 // code keep their case.
-                string lsResultado= ws.creaActualizaProveedor(respuestaEmpresa, Utilidades.datosUsuario().gi_codigoSubEmpresa, Utilidades.datosUsuario().gi_codigoUsuario, txt_descripcionPrv.Text.ToUpper().Trim(),
-                    txt_rucPrv.Text.ToUpper().Trim(), txt_direccion.Text.Trim(), txt_telefono.Text.ToUpper().Trim(), txt_email.Text.Trim(), txt_codigoHomologacion.Text.Trim(), esSubsidiado);
+                string lsResultado= ws.creaActualizaProveedor(codigoProveedor, Utilidades.datosUsuario().gi_codigoSubEmpresa, Utilidades.datosUsuario().gi_codigoUsuario, txt_descripcionPrv.Text.ToUpper().Trim(),
+                    txt_rucPrv.Text.ToUpper().Trim(), txt_direccion.Text.Trim(), txt_telefono.Text.ToUpper().Trim(), txt_email.Text.Trim(), txt_codigoHomologacion.Text.Trim(), cbx_estaActivo.Checked);
 
                 // A new supplier keeps the code the service gave it, the highest among those with
                 // the data just sent, so that saving again updates it instead of creating another.
-                if (respuestaEmpresa == 0)
+                if (codigoProveedor == 0)
                 {
                     DataTable dt_nuevo = ws.devuelveListaDeProveedores(txt_rucPrv.Text.ToUpper().Trim(), txt_descripcionPrv.Text.ToUpper().Trim(), txt_codigoHomologacion.Text.Trim(), Utilidades.datosUsuario().gi_codigoEmpresa, false).Tables[0];
                     if (dt_nuevo.Rows.Count > 0)
