@@ -21,22 +21,21 @@ namespace SyleRo
             try
             {
                 List<String> lista = new List<String>();
-                foreach (var evento in this.Session)
+                foreach (var llave in this.Session)
                 {
-                    if (evento.ToString().Contains(".aspx"))
-                        lista.Add(evento.ToString());
+                    if (llave.ToString().Contains(".aspx"))
+                        lista.Add(llave.ToString());
                 }
 
-                foreach (var evento in lista)
-                    this.Session.Remove(evento);
+                foreach (var pagina in lista)
+                    this.Session.Remove(pagina);
 
 
                 string grupoActual = "";
-                string grupoSig = "";
+                string grupoAnterior = "";
                 Dictionary<string, int> CuentaPorGrupo = new Dictionary<string, int>();
 
-                DataSet ds = new DataSet();
-                ds = ws.devuelvePaginasDisponiblesParaUsuario(
+                DataSet ds = ws.devuelvePaginasDisponiblesParaUsuario(
                     Utilidades.datosUsuario().gi_codigoUsuario,
                     Utilidades.datosUsuario().gi_codigoSubEmpresa, DateTime.Now);
                 
@@ -68,7 +67,7 @@ namespace SyleRo
                         }
                         
 
-                        if (grupoActual.Trim().Equals(grupoSig.Trim()))
+                        if (grupoActual.Trim().Equals(grupoAnterior.Trim()))
                         {
                             indiceActual++;
 
@@ -87,7 +86,7 @@ namespace SyleRo
                         }
                         else
                         {
-                            grupoSig = grupoActual;
+                            grupoAnterior = grupoActual;
                             this.Session.Add(dr["LINK_PAG"].ToString(), 1);
 
                             if (CuentaPorGrupo[dr["GRUPO_PAG"].ToString().Trim()] > 1)
