@@ -153,7 +153,7 @@ namespace SyleRo
                     panGrid.Visible = false;
                     panCrea.Visible = true;
 					lbl_etiqueta.Text = "Editar SubEmpresa";
-                    logoCliente.Src = gs_pathImagen + gvDatos.Rows[e.NewSelectedIndex].Cells[0].Text + ".png"; ;
+                    logoCliente.Src = gs_pathImagen + gvDatos.Rows[e.NewSelectedIndex].Cells[0].Text + ".png";
 					fn_verCodigo(false);
 					break;
                 }
@@ -250,7 +250,7 @@ namespace SyleRo
                         if (fuArchivo.HasFile) nombreArchivoLogo = resultado + System.IO.Path.GetExtension(fuArchivo.PostedFile.FileName);
 
                         // The uploaded file is always saved as "<code>.png" whatever its real
-                        // extension, so a JPG upload ends up under a .png name; line 239 and the
+                        // extension, so a JPG upload ends up under a .png name; the lines below and the
                         // selection handler both load the logo by that .png name.
                         if (!nombreArchivoLogo.Equals(""))
                             fuArchivo.SaveAs(Server.MapPath(gs_pathImagen) + resultado + ".png");
@@ -296,7 +296,12 @@ namespace SyleRo
             // CommandArgument is the row index on the current grid page; if it is not numeric the
             // command is ignored. "Config" stores the branch code for the configuration page
             // before redirecting.
-            try {rowIndex = System.Convert.ToInt32(e.CommandArgument); }catch (Exception){return;}            if (e.CommandName == "Config")            {                Session["COD_SBE_CONFIG"] = gvDatos.Rows[rowIndex].Cells[0].Text.ToString();                Response.Redirect("SubEmpresaConfig.aspx");            }
+            try { rowIndex = System.Convert.ToInt32(e.CommandArgument); } catch (Exception) { return; }
+            if (e.CommandName == "Config")
+            {
+                Session["COD_SBE_CONFIG"] = gvDatos.Rows[rowIndex].Cells[0].Text;
+                Response.Redirect("SubEmpresaConfig.aspx");
+            }
 		}
 		protected void btnCerrar_Click(object sender, EventArgs e)
 		{

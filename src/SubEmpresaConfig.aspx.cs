@@ -98,10 +98,10 @@ namespace SyleRo
                     if (codigoSubEmpresa.ToString().Equals(ds.Tables[0].Rows[i]["CODIGO_SBE"].ToString()))
                     {
                         cbx_manejaVoluetria.Checked = ds.Tables[0].Rows[i]["MANEJA_VOLUMETRIA_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["MANEJA_VOLUMETRIA_SES"].ToString().ToUpper().Equals("TRUE");
-                        cbx_solicitaProveedor.Checked = ds.Tables[0].Rows[i]["SOLICITA_PROVEEDOR_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["SOLICITA_PROVEEDOR_SES"].ToString().ToUpper().Equals("TRUE"); ;
-                        cbx_solicitaCliente.Checked = ds.Tables[0].Rows[i]["SOLICITA_CLIENTE_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["SOLICITA_CLIENTE_SES"].ToString().ToUpper().Equals("TRUE"); ;
-                        cbx_solicitaEmpaquetado.Checked = ds.Tables[0].Rows[i]["EMPAQ_ANT_DESP_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["EMPAQ_ANT_DESP_SES"].ToString().ToUpper().Equals("TRUE"); ;
-                        cbx_validaEan.Checked = ds.Tables[0].Rows[i]["VALIDA_EANS_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["VALIDA_EANS_SES"].ToString().ToUpper().Equals("TRUE"); ;
+                        cbx_solicitaProveedor.Checked = ds.Tables[0].Rows[i]["SOLICITA_PROVEEDOR_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["SOLICITA_PROVEEDOR_SES"].ToString().ToUpper().Equals("TRUE");
+                        cbx_solicitaCliente.Checked = ds.Tables[0].Rows[i]["SOLICITA_CLIENTE_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["SOLICITA_CLIENTE_SES"].ToString().ToUpper().Equals("TRUE");
+                        cbx_solicitaEmpaquetado.Checked = ds.Tables[0].Rows[i]["EMPAQ_ANT_DESP_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["EMPAQ_ANT_DESP_SES"].ToString().ToUpper().Equals("TRUE");
+                        cbx_validaEan.Checked = ds.Tables[0].Rows[i]["VALIDA_EANS_SES"].ToString().Equals("1") || ds.Tables[0].Rows[i]["VALIDA_EANS_SES"].ToString().ToUpper().Equals("TRUE");
 
                         Session["COD_SBE_CONFIG"] = null;
                     }
