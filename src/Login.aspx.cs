@@ -105,11 +105,11 @@ namespace SyleRo
                     Global.fn_dt_parametros = null;
                 }
 
-                DataSet dac;
+                DataSet ds_autenticacion;
 
                 if (!ws.fn_autenticaPorActiveDirectory(txt_acceso.Text.ToUpper().Trim()))
                 {
-                    dac = ws.autenticaUsuario(
+                    ds_autenticacion = ws.autenticaUsuario(
                         txt_acceso.Text.ToUpper().Trim(),
                         Utilidades.encriptar(txt_password.Text.Trim() + txt_acceso.Text.ToUpper().Trim()),
                         0,
@@ -118,7 +118,7 @@ namespace SyleRo
                 }
                 else
                 {
-                    dac = ws.autenticaUsuarioAD(
+                    ds_autenticacion = ws.autenticaUsuarioAD(
                         txt_acceso.Text.ToUpper().Trim(),
                         txt_password.Text.Trim(),
                         parametrosEmpresa.Rows[0]["AD_PATH_PAR"].ToString().ToUpper().Trim(),
@@ -126,7 +126,7 @@ namespace SyleRo
                 }
                     
 
-                if (dac == null)
+                if (ds_autenticacion == null)
                 {
                     informativo.Visible = true;
                     lblRespuesta.Text = "Información: No se reconoce el usuario.";
@@ -135,18 +135,18 @@ namespace SyleRo
 
                 try
                 {
-                    if (dac != null && dac.Tables[0].Rows.Count > 0 && dac.Tables[0].Rows[0]["Error"].ToString() == "0")
+                    if (ds_autenticacion != null && ds_autenticacion.Tables[0].Rows.Count > 0 && ds_autenticacion.Tables[0].Rows[0]["Error"].ToString() == "0")
                     {
                         SyleRo.WS_Template.DatosUsuario datosUsuario = ws.fn_datosUsuario(
-                            Convert.ToInt32(dac.Tables[0].Rows[0]["CODIGO_USR"].ToString().Trim()),
-                            Convert.ToInt32(dac.Tables[0].Rows[0]["CODIGO_SBE"].ToString().Trim()));
+                            Convert.ToInt32(ds_autenticacion.Tables[0].Rows[0]["CODIGO_USR"].ToString().Trim()),
+                            Convert.ToInt32(ds_autenticacion.Tables[0].Rows[0]["CODIGO_SBE"].ToString().Trim()));
 
                         Session["SES_BELDAZA_DATOSUSUARIO"] = datosUsuario;
                         informativo.Visible = true;
 
                         // Redirect sin terminar la respuesta: en Mono, abortar el hilo dentro de
                         // estos catch deja un aborto pendiente que rompe una solicitud posterior.
-                        if (!Convert.ToBoolean(dac.Tables[0].Rows[0]["CAMBIOCLAVE_USR"].ToString().Trim()))
+                        if (!Convert.ToBoolean(ds_autenticacion.Tables[0].Rows[0]["CAMBIOCLAVE_USR"].ToString().Trim()))
                         {
                             Response.Redirect("Inicio.aspx", false);
                         }
@@ -158,21 +158,21 @@ namespace SyleRo
                     }
                     else
                     {
-                        if (dac.Tables[0].Rows[0]["Error"].ToString() == "599")
+                        if (ds_autenticacion.Tables[0].Rows[0]["Error"].ToString() == "599")
                         {
                             SyleRo.WS_Template.DatosUsuario datosUsuario = ws.fn_datosUsuario(
-                            Convert.ToInt32(dac.Tables[0].Rows[0]["CODIGO_USR"].ToString().Trim()),
-                            Convert.ToInt32(dac.Tables[0].Rows[0]["CODIGO_SBE"].ToString().Trim()));
+                            Convert.ToInt32(ds_autenticacion.Tables[0].Rows[0]["CODIGO_USR"].ToString().Trim()),
+                            Convert.ToInt32(ds_autenticacion.Tables[0].Rows[0]["CODIGO_SBE"].ToString().Trim()));
                             Session["SES_BELDAZA_DATOSUSUARIO"] = datosUsuario;
                             Session.Add("CambioClave.aspx", 1);
                             Response.Redirect("CambioClave.aspx", false);
                             informativo.Visible = true;
-                            lblRespuesta.Text = dac.Tables[0].Rows[0]["Mensaje"].ToString();
+                            lblRespuesta.Text = ds_autenticacion.Tables[0].Rows[0]["Mensaje"].ToString();
                         }
                         else
                         {
                             informativo.Visible = true;
-                            lblRespuesta.Text = dac.Tables[0].Rows[0]["Mensaje"].ToString();
+                            lblRespuesta.Text = ds_autenticacion.Tables[0].Rows[0]["Mensaje"].ToString();
                         }
                     }
                 }
