@@ -126,11 +126,11 @@ namespace SyleRo
 		{
 			try
 			{
-				int control = 0;
+				int li_codigo = 0;
 				bool lb_esNuevo = false;
 				// A missing or non-numeric CODIGO_EMP becomes 0, which the service call receives
 				// as the code of a new company.
-				try { control = Convert.ToInt32(Session["CODIGO_EMP"]); } catch { control = 0; }
+				try { li_codigo = Convert.ToInt32(Session["CODIGO_EMP"]); } catch { li_codigo = 0; }
 
 				if (txt_nombre.Text.Trim().Equals(""))
 				{
@@ -163,7 +163,7 @@ namespace SyleRo
 
 				// Name and representative are saved in upper case; a result above 0 is the saved
 				// company code.
-				int li_retorno = ws.fn_insertaActualizaEmpresa(control, txt_nombre.Text.ToUpper().Trim(), txt_representante.Text.ToUpper().Trim(), txt_telefono.Text.Trim(), txt_email.Text.Trim(), txt_identifiacion.Text.Trim(), txt_codigoAcceso.Text.Trim(), cbx_estaActivo.Checked);
+				int li_retorno = ws.fn_insertaActualizaEmpresa(li_codigo, txt_nombre.Text.ToUpper().Trim(), txt_representante.Text.ToUpper().Trim(), txt_telefono.Text.Trim(), txt_email.Text.Trim(), txt_identifiacion.Text.Trim(), txt_codigoAcceso.Text.Trim(), cbx_estaActivo.Checked);
 
 				if (li_retorno > 0)
 				{
